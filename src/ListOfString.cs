@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Scraper_csharp
 {
-    public class ListOfString
+    public static class ListOfString
     {
         /// <summary>
         /// Returns the length of the longest array, or 0 for an empty list. For example, lengths 2,
@@ -23,7 +23,7 @@ namespace Scraper_csharp
         /// <summary>
         /// Entries with a null Result are skipped.
         /// </summary>
-        public static int getMaxNumber(List<ResultObject> s)
+        public static int getMaxNumber(this List<ResultObject> s)
         {
             int number = 0;
             for (int i = 0; i < s.Count(); i++)

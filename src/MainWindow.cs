@@ -9,7 +9,6 @@ using System.Net;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Web;
 using Scraper_csharp.GUI;
 using CsvHelper;

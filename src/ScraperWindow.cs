@@ -145,12 +145,17 @@ namespace Scraper_csharp
                     currentProject.Scripts.RemoveAt(i);
             }
             #endregion
+            int firstUrl = 0;
             for (int i = 0; i < threads; i++)
             {
-                // All workers share the same Scripts list and static data, and read them only.
+                // All workers share the same Scripts list and read it only. Each gets the key row
+                // of the static data and the rows of its own URLs, so its row urlno + 1 belongs to
+                // its URL urlno.
                 bgArg[i] = new backgroundWorkerArugment(urls_in_list[i], currentProject.Scripts, i, DV);
                 bgArg[i].delay = currentProject.delay;
-                bgArg[i].staticData = currentProject.staticData;
+                if (currentProject.staticData != null)
+                    bgArg[i].staticData = currentProject.staticData.Take(1).Concat(currentProject.staticData.Skip(firstUrl + 1).Take(urls_in_list[i].Count)).ToList();
+                firstUrl += urls_in_list[i].Count;
             }
             this.Text = WindowTitle + " - Parsing";
             for (int i = 0; i < threads; i++)
@@ -530,7 +535,7 @@ namespace Scraper_csharp
                 // Only the temp file from View is opened afterwards, in the configured spreadsheet
                 // program with -o.
                 if (((string)e.Result) == Application.StartupPath + "\\temp.csv")
-                    System.Diagnostics.Process.Start("\"" + Settings.Default.LibreOffice + "\"", "-o \"" + Application.StartupPath + "\\temp.csv" + "\"");
+                    System.Diagnostics.Process.Start(Settings.Default.LibreOffice, "-o \"" + Path.Combine(Application.StartupPath, "temp.csv") + "\"");
 
             }
 
@@ -639,10 +644,8 @@ namespace Scraper_csharp
                     assembleCsv(Application.StartupPath + "\\projects\\" + s.FileName, true);
                     return;
                 }
-                s.ShowDialog();
-                // A cancelled dialog leaves FileName as it was, so this check only catches an
-                // empty name.
-                if (s.FileName != "")
+                // A cancelled dialog keeps the suggested name, so only OK writes the file.
+                if (s.ShowDialog() == DialogResult.OK)
                     assembleCsv(s.FileName, true);
 
             }

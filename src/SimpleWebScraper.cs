@@ -1,10 +1,7 @@
-using Microsoft.WindowsAPICodePack.Shell;
 using Scraper_csharp.GUI;
 using Scraper_csharp.GUI.Operations;
 using Scraper_csharp.GUI.Operations.OperationClasses;
 using Scraper_csharp.GUI.ScriptBox_settings;
-using Scraper_csharp.GUI.TreeView_settings;
-using Scraper_csharp.ModelClasses;
 using Scraper_csharp.Properties;
 using Scraper_csharp.Scraper;
 using System;

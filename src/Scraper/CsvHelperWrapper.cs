@@ -1,5 +1,4 @@
 using CsvHelper;
-using Microsoft.WindowsAPICodePack.Shell;
 using System.Collections.Generic;
 using System.IO;
 
