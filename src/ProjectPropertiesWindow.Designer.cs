@@ -36,6 +36,7 @@ namespace Scraper_csharp
             this.urlColumnCombo = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.headersGrid = new System.Windows.Forms.DataGridView();
+            this.AddHeaderBtn = new System.Windows.Forms.Button();
             this.SaveBtn = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.delayNumeric)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.headersGrid)).BeginInit();
@@ -111,18 +112,29 @@ namespace Scraper_csharp
             // 
             // headersGrid
             // 
+            this.headersGrid.AllowUserToAddRows = false;
             this.headersGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.headersGrid.Location = new System.Drawing.Point(12, 131);
             this.headersGrid.Name = "headersGrid";
             this.headersGrid.Size = new System.Drawing.Size(396, 190);
             this.headersGrid.TabIndex = 7;
             // 
+            // AddHeaderBtn
+            // 
+            this.AddHeaderBtn.Location = new System.Drawing.Point(12, 328);
+            this.AddHeaderBtn.Name = "AddHeaderBtn";
+            this.AddHeaderBtn.Size = new System.Drawing.Size(90, 23);
+            this.AddHeaderBtn.TabIndex = 8;
+            this.AddHeaderBtn.Text = "Add header";
+            this.AddHeaderBtn.UseVisualStyleBackColor = true;
+            this.AddHeaderBtn.Click += new System.EventHandler(this.AddHeaderBtn_Click);
+            // 
             // SaveBtn
             // 
             this.SaveBtn.Location = new System.Drawing.Point(333, 328);
             this.SaveBtn.Name = "SaveBtn";
             this.SaveBtn.Size = new System.Drawing.Size(75, 23);
-            this.SaveBtn.TabIndex = 8;
+            this.SaveBtn.TabIndex = 9;
             this.SaveBtn.Text = "Save";
             this.SaveBtn.UseVisualStyleBackColor = true;
             this.SaveBtn.Click += new System.EventHandler(this.SaveBtn_Click);
@@ -133,6 +145,7 @@ namespace Scraper_csharp
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(420, 360);
             this.Controls.Add(this.SaveBtn);
+            this.Controls.Add(this.AddHeaderBtn);
             this.Controls.Add(this.headersGrid);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.urlColumnCombo);
@@ -162,6 +175,7 @@ namespace Scraper_csharp
         private System.Windows.Forms.ComboBox urlColumnCombo;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.DataGridView headersGrid;
+        private System.Windows.Forms.Button AddHeaderBtn;
         private System.Windows.Forms.Button SaveBtn;
     }
 }

@@ -9,6 +9,7 @@ namespace Scraper_csharp
     {
         private Project project;
         private MainWindow mainWindow;
+        private BindingSource headers;
 
         public ProjectPropertiesWindow(Project project, MainWindow mainWindow)
         {
@@ -18,7 +19,8 @@ namespace Scraper_csharp
             delayNumeric.Value = project.delay;
             localScrapCheck.Checked = project.LocalScrap;
             convertGetToPostCheck.Checked = project.ConvertGetToPost;
-            headersGrid.DataSource = new BindingSource() { DataSource = project.webHeaders.Where(h => h != null).ToList() };
+            headers = new BindingSource() { DataSource = project.webHeaders.Where(h => h != null).ToList() };
+            headersGrid.DataSource = headers;
             // The choices are "none" and the key row of the static data, so item i + 1 is column i.
             urlColumnCombo.Items.Add("none");
             if (project.staticData != null && project.staticData.Count > 0)
@@ -26,6 +28,15 @@ namespace Scraper_csharp
                 urlColumnCombo.Items.AddRange(project.staticData[0].ToArray());
             }
             urlColumnCombo.SelectedIndex = project.urlColumnInStaticData + 1;
+        }
+
+        /// <summary>
+        /// Headers are added with this button rather than the grid's new row, since Mono's grid
+        /// throws when the first row of an empty bound list is typed in.
+        /// </summary>
+        private void AddHeaderBtn_Click(object sender, EventArgs e)
+        {
+            headers.Add(new WebHeaders());
         }
 
         private void SaveBtn_Click(object sender, EventArgs e)
