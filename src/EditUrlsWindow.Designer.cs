@@ -41,7 +41,7 @@ namespace Scraper_csharp
             this.urlsText.Multiline = true;
             this.urlsText.Name = "urlsText";
             this.urlsText.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.urlsText.Size = new System.Drawing.Size(476, 20);
+            this.urlsText.Size = new System.Drawing.Size(476, 347);
             this.urlsText.TabIndex = 0;
             this.urlsText.WordWrap = false;
             // 

@@ -244,7 +244,6 @@ namespace Scraper_csharp
             // 
             // importStaticDataToolStripMenuItem
             // 
-            this.importStaticDataToolStripMenuItem.Enabled = false;
             this.importStaticDataToolStripMenuItem.Name = "importStaticDataToolStripMenuItem";
             this.importStaticDataToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
             this.importStaticDataToolStripMenuItem.Text = "Import static data (csv)";

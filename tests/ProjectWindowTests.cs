@@ -89,6 +89,7 @@ namespace Scraper_csharp.Tests
         public void PropertiesReachTheProjectAndTheUrlColumnFillsTheUrlBox()
         {
             var main = Main();
+            Assert.True(Get<ToolStripMenuItem>(main, "importStaticDataToolStripMenuItem").Enabled);
             var project = main.getProject();
             project.staticData = new List<List<string>> { new List<string> { "name", "url" }, new List<string> { "a", "u1" }, new List<string> { "b", "u2" } };
             var window = new ProjectPropertiesWindow(project, main);
