@@ -185,6 +185,18 @@ namespace Scraper_csharp.Tests
         }
 
         [Fact]
+        public void GridFailuresGoToTheErrorLog()
+        {
+            string log = Application.StartupPath + "\\errorlog.txt";
+            File.Delete(log);
+            var click = new DataGridViewCellMouseEventArgs(0, 5, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+
+            Call(Main(), "dataGridView1_CellMouseClick", null, click);
+
+            Assert.Contains("out of range", File.ReadAllText(log));
+        }
+
+        [Fact]
         public void ProjectFileNamingAForeignTypeIsRefused()
         {
             string json = "{\"Scripts\":{\"$type\":\"System.Diagnostics.Process, System\"}}";

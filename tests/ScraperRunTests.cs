@@ -161,6 +161,20 @@ namespace Scraper_csharp.Tests
         }
 
         [Fact]
+        public void ResultWindowRefusesToCloseUntilTheRunEnds()
+        {
+            var live = new DataViewWindow(new List<string> { "Title" });
+            live.Show();
+
+            live.Close();
+            Assert.False(live.IsDisposed);
+            live.Closeable = true;
+            live.Close();
+
+            Assert.True(live.IsDisposed);
+        }
+
+        [Fact]
         public void WorkDividerGivesEachWorkerAContiguousRun()
         {
             var urls = Enumerable.Range(0, 10).Select(i => "u" + i).ToList();
