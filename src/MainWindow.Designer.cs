@@ -280,6 +280,7 @@ namespace Scraper_csharp
             this.stopScriptToolStripMenuItem.Name = "stopScriptToolStripMenuItem";
             this.stopScriptToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
             this.stopScriptToolStripMenuItem.Text = "Stop script";
+            this.stopScriptToolStripMenuItem.Click += new System.EventHandler(this.stopScriptToolStripMenuItem_Click);
             // 
             // testScriptToolStripMenuItem
             // 
@@ -370,6 +371,7 @@ namespace Scraper_csharp
             // dataGridView1
             // 
             this.dataGridView1.AllowDrop = true;
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToOrderColumns = true;
             this.dataGridView1.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

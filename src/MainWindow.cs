@@ -180,6 +180,7 @@ namespace Scraper_csharp
 
             // save data to script
             CurrentProject.Scripts = Script.getList(dataGridView1);
+            refreshBind();
 
             // save urls being saved in text box if urls are defined in file because it can be edited in url window
             if (CurrentProject.urlColumnInStaticData == -1)
@@ -254,6 +255,7 @@ namespace Scraper_csharp
             fetchUrls();
             // read the script
             CurrentProject.Scripts = Script.getList(dataGridView1);
+            refreshBind();
             // perform asseration on data in the script
             CheckScript();
             // The second condition rejects a list whose first entry is the prompt text rather than
@@ -370,6 +372,15 @@ namespace Scraper_csharp
                 }
             }
 
+        }
+
+        private void stopScriptToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Stops the run of every open scraper window as its own Stop button does.
+            foreach (ScraperWindow scraperwindow in Application.OpenForms.OfType<ScraperWindow>().ToList())
+            {
+                scraperwindow.button1_Click_1(null, null);
+            }
         }
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -680,7 +691,7 @@ namespace Scraper_csharp
         {
             // The copy is added at the end of the list. After the rebind the selection goes back
             // to the row that was copied.
-            if (dataGridView1.CurrentRow.DataBoundItem != null)
+            if (dataGridView1.CurrentRow != null && dataGridView1.CurrentRow.DataBoundItem != null)
             {
                 int lastRowIndex = dataGridView1.CurrentRow.Index;
                 var currentRow = (Script)dataGridView1.CurrentRow.DataBoundItem;
@@ -709,8 +720,7 @@ namespace Scraper_csharp
         {
             FolderBrowserDialog dialog = new FolderBrowserDialog();
             dialog.SelectedPath = Application.StartupPath;
-            dialog.ShowDialog();
-            if (dialog.SelectedPath != "")
+            if (dialog.ShowDialog() == DialogResult.OK && dialog.SelectedPath != "")
             {
                 try
                 {
@@ -793,6 +803,8 @@ namespace Scraper_csharp
                         return;
                     }
                     dataGridView1.CurrentCell = dataGridView1[e.ColumnIndex, e.RowIndex];
+                    // A cell left in edit mode would put its old text back over the menu's pick.
+                    dataGridView1.EndEdit();
                     // The menu depends on the column position, not its name. Index 2 opens the
                     // attribute menu and index 3 opens the command menu, so reordering the columns
                     // changes which menu appears.

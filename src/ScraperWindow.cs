@@ -422,7 +422,7 @@ namespace Scraper_csharp
                     SaveCsvBtn_Click(null, null);
                 }
                 if (Settings.Default.showMessageBoxWhenDone && !testRun)
-                    msgbox("All Done!\nErrors:" + res.ErrorObjects.Count.ToString() + " \nTotal time : " + sw.Elapsed.ToString() + "\nPer Url Time : " + time_per_url.ToString());
+                    msgbox("All Done!\nErrors:" + allReturns.Values.Sum(r => r.ErrorObjects.Count).ToString() + " \nTotal time : " + sw.Elapsed.ToString() + "\nPer Url Time : " + time_per_url.ToString());
                 SaveCsvBtn.Enabled = true;
                 ShowErrorsBtn.Enabled = true;
                 ViewBtn.Enabled = true;
@@ -673,7 +673,7 @@ namespace Scraper_csharp
             new ExceptionsWindow(allErrors).Show();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        public void button1_Click_1(object sender, EventArgs e)
         {
             // This only requests cancellation. Each worker stops at its next URL boundary.
             if (bg != null)
@@ -739,8 +739,7 @@ namespace Scraper_csharp
             SaveFileDialog s = new SaveFileDialog();
             s.FileName = Application.StartupPath;
             s.Filter = "SWS Raw file | *.raw";
-            s.ShowDialog();
-            if (s.FileName != "")
+            if (s.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -761,8 +760,7 @@ namespace Scraper_csharp
             OpenFileDialog s = new OpenFileDialog();
             s.FileName = Application.StartupPath;
             s.Filter = "SWS Raw file | *.raw";
-            s.ShowDialog();
-            if (s.FileName != "")
+            if (s.ShowDialog() == DialogResult.OK)
             {
                 try
                 {

@@ -62,7 +62,7 @@ namespace Scraper_csharp
         }
 
         /// <summary>
-        /// Dispatches on script.Commands. "save_url", "#n" and "timestamp" return at once.
+        /// Dispatches on script.Commands. "save_url", "+key", "#n" and "timestamp" return at once.
         /// Otherwise the xpath result goes through regex, then get-between operations, then
         /// trimming, in that fixed order whatever order the keywords are written in. Keywords are
         /// found by substring match, so a keyword inside a longer word still triggers it.
@@ -96,7 +96,7 @@ namespace Scraper_csharp
                         // The key after "+" is used as written and is not passed through parseKey.
                         // A missing key throws here and yields one empty cell plus an error.
                         string key = script.Commands.Substring(1);
-                        outputs = new string[] { staticData[key] };
+                        return new ResultObject(new string[] { staticData[key] }, errors, threadNumber);
                     }
                     catch (Exception e) {
                         errors.Add(new ErrorObject(url, threadNumber, new Exception("Could not load static data" , e), script.ColumnName));

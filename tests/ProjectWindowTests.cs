@@ -52,6 +52,58 @@ namespace Scraper_csharp.Tests
         }
 
         [Fact]
+        public void ColumnGridHasNoNewRowAndDublicateOnAnEmptyGridDoesNothing()
+        {
+            var main = Main();
+            var grid = Get<DataGridView>(main, "dataGridView1");
+
+            Call(main, "dublicateRowToolStripMenuItem_Click", null, EventArgs.Empty);
+
+            Assert.Equal(0, grid.Rows.Count);
+            Assert.Empty(main.getProject().Scripts);
+        }
+
+        [Fact]
+        public void ArrowKeysAfterASaveKeepEveryColumn()
+        {
+            Properties.Settings.Default.arrowOrder = true;
+            var main = Main();
+            foreach (var name in new[] { "A", "B", "C" })
+            {
+                main.addRow(new Script(name, "", "", "", false, true));
+            }
+            main.SaveProject(TempFile("arrows.sws"));
+            var grid = Get<DataGridView>(main, "dataGridView1");
+
+            for (int row = 0; row < 2; row++)
+            {
+                // The grid itself moves the current row down after the key's handler.
+                grid.CurrentCell = grid.Rows[row].Cells[0];
+                Call(main, "dataGridView1_KeyDown_1", grid, new KeyEventArgs(Keys.Down));
+            }
+
+            Assert.Equal(new[] { "B", "C", "A" }, main.getProject().Scripts.Select(s => s.ColumnName));
+            Assert.Equal(new[] { "B", "C", "A" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+        }
+
+        [Fact]
+        public void MenuPickOnACellInEditModeStays()
+        {
+            var main = Main();
+            main.addRow(new Script("A", "//h1", "innertext", "", false, true));
+            var grid = Get<DataGridView>(main, "dataGridView1");
+            grid.CurrentCell = grid.Rows[0].Cells[2];
+            Assert.True(grid.BeginEdit(false));
+
+            Call(main, "dataGridView1_CellMouseClick", null, new DataGridViewCellMouseEventArgs(2, 0, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+            Get<ContextMenuStrip>(main, "attributeMenu").Close();
+            Call(main, "ToolStripMenuItem1_Click", null, EventArgs.Empty);
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+
+            Assert.Equal("href", main.getProject().Scripts.Single().Attribute);
+        }
+
+        [Fact]
         public void ChangeOrderMovesAColumnUp()
         {
             var main = Main();

@@ -75,7 +75,8 @@ namespace Scraper_csharp.Tests
                 var project = new Project(Columns(), urls) { staticData = CsvHelperWrapper.readCsvIntoList(data) };
                 project.webHeaders = new List<WebHeaders> { new WebHeaders("X-Test", "yes"), null };
 
-                string[] csv = SaveCsv(Run(project, 2), "csvHelper");
+                var window = Run(project, 2);
+                string[] csv = SaveCsv(window, "csvHelper");
 
                 Assert.Equal(new[]
                 {
@@ -86,6 +87,8 @@ namespace Scraper_csharp.Tests
                 }, csv);
                 Assert.All(server.Requests, r => Assert.Contains("x-test=yes", r));
                 Assert.All(server.Requests, r => Assert.Contains("agent=Mozilla", r));
+                // The "+name" column takes its value from the static data and logs no xpath error.
+                Assert.Empty(Get<Dictionary<int, backgroundWorkerReturn>>(window, "allReturns").Values.SelectMany(r => r.ErrorObjects));
             }
         }
 
