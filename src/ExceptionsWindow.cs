@@ -57,7 +57,9 @@ namespace Scraper_csharp
         }
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            MessageBox.Show(listBox1.Text);    
+            // Clearing the list for a filter also changes the selection, with nothing selected.
+            if (listBox1.SelectedIndex != -1)
+                MessageBox.Show(listBox1.Text);    
         }
 
         private void ExceptionsWindow_Load(object sender, EventArgs e)

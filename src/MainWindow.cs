@@ -124,8 +124,9 @@ namespace Scraper_csharp
 
         }
         /// <summary>
-        /// With no known path the user is asked for one. Cancelling the dialog clears runAftersave,
-        /// so a later save does not start a run unexpectedly.
+        /// With no known path the user is asked for one. runAftersave is cleared after every save
+        /// and on a cancelled dialog, so a later save does not start a run unexpectedly, and the
+        /// run starts only when the save succeeded.
         /// </summary>
         public void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -143,10 +144,11 @@ namespace Scraper_csharp
                 if (sfd.FileName != "")
                 {
                     SaveProject(sfd.FileName);
-                    if (runAftersave == true)
+                    if (runAftersave == true && saved == true)
                     {
                         runScriptToolStripMenuItem_Click(null, null);
                     }
+                    unsetRunAfterSave();
                 }
                 else // if user presses cancel button in file dialog
                 {
@@ -157,13 +159,13 @@ namespace Scraper_csharp
             else
             {
                 SaveProject(lastLoadProjectPath);
-                // The flag is cleared after the run so that the next plain save does not start a
-                // scrape.
-                if (runAftersave == true)
+                // The flag is cleared after the save so that the next plain save does not start a
+                // scrape. A failed save leaves saved false and starts no run.
+                if (runAftersave == true && saved == true)
                 {
                     runScriptToolStripMenuItem_Click(null, null);
-                    unsetRunAfterSave();
                 }
+                unsetRunAfterSave();
 
 
             }
@@ -521,6 +523,7 @@ namespace Scraper_csharp
                 if (CurrentProject.Scripts[i] == null)
                 {
                     CurrentProject.Scripts.RemoveAt(i);
+                    i--;
                 }
             }
             b0.DataSource = CurrentProject.Scripts;
@@ -1061,11 +1064,18 @@ namespace Scraper_csharp
 
         /// <summary>
         /// Static-data URLs are shown read-only, and URL editing is disabled, because changes in
-        /// the text box would not go back into the static data.
+        /// the text box would not go back into the static data. A failed load, such as a
+        /// static-data row shorter than the URL column, is shown in the status bar and logged.
         /// </summary>
         private void ProjectLoadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.Enabled = true;
+            if (e.Error != null)
+            {
+                mainText1.Text = "Couldn't load urls";
+                errorloger.LogError(Application.StartupPath, e.Error.Message);
+                return;
+            }
             urlText.Text = (string)e.Result;
             mainText1.Text = "Project loaded!";
             mainProgress.Value = mainProgress.Maximum;
@@ -1125,6 +1135,12 @@ namespace Scraper_csharp
 
         private void ExportScriptCsvWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("Couldn't save the file");
+                errorloger.LogError(Application.StartupPath, e.Error.Message);
+                return;
+            }
             MessageBox.Show("Saved!");
         }
 
@@ -1162,6 +1178,12 @@ namespace Scraper_csharp
 
         private void ImportScriptCsvWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("Couldn't load the file");
+                errorloger.LogError(Application.StartupPath, e.Error.Message);
+                return;
+            }
             CurrentProject.Scripts = (List<Script>)e.Result;
             refreshBind();
         }

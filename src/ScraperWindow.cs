@@ -200,7 +200,7 @@ namespace Scraper_csharp
                     // Scripts on one page can return lists of different lengths, so the page gives
                     // as many rows as getMaxNumber. For example, if script A returns 3 values and
                     // script B returns 1, there are 3 rows. B's column repeats its last value when
-                    // RepeatValues is set, otherwise it is empty after the first row.
+                    // RepeatValues is set and it has one, otherwise it is empty after the first row.
                     for (int j = 0; j < state.resultObjects.getMaxNumber(); j++)
                     {
                         result.Clear();
@@ -212,7 +212,7 @@ namespace Scraper_csharp
                                 {
                                     if (state.resultObjects[k].Result.Count() > j)
                                         result.Add(state.resultObjects[k].Result[j]);
-                                    else if (state.resultObjects[k].CurrentScript.RepeatValues)
+                                    else if (state.resultObjects[k].CurrentScript.RepeatValues && state.resultObjects[k].Result.Count() > 0)
                                         result.Add(state.resultObjects[k].Result[state.resultObjects[k].Result.Count() - 1]);
                                     else
                                         result.Add("");
@@ -388,6 +388,7 @@ namespace Scraper_csharp
                     ResultObject x = new ResultObject(new string[0], null, arg.ThreadNumber);
                     resultObject.Add(x);
                     allResults.Add(resultObject);
+                    resultObject = new List<ResultObject>();
                     errorList.Add(new ErrorObject(arg.Urls[urlno], arg.ThreadNumber, ex, "unknown"));
                 }
                 (sender as BackgroundWorker).ReportProgress(errorList.Count());
@@ -481,7 +482,7 @@ namespace Scraper_csharp
                                 {
                                     if (allReturns[threadNumber].ResultObjects[i][k].Result.Count() > j)
                                         OneRow.Add(allReturns[threadNumber].ResultObjects[i][k].Result[j]);
-                                    else if (allReturns[threadNumber].ResultObjects[i][k].CurrentScript.RepeatValues)
+                                    else if (allReturns[threadNumber].ResultObjects[i][k].CurrentScript.RepeatValues && allReturns[threadNumber].ResultObjects[i][k].Result.Count() > 0)
                                         OneRow.Add(allReturns[threadNumber].ResultObjects[i][k].Result[allReturns[threadNumber].ResultObjects[i][k].Result.Count() - 1]);
                                     else
                                         OneRow.Add("");
@@ -507,7 +508,7 @@ namespace Scraper_csharp
                     }
 
                 }
-                (sender as BackgroundWorker).ReportProgress((threadNumber + 1) / allReturns.Count * 100);
+                (sender as BackgroundWorker).ReportProgress((threadNumber + 1) * 100 / allReturns.Count);
             }
             if (IsUsingCsvRemix)
             {
@@ -525,7 +526,12 @@ namespace Scraper_csharp
 
         void SaveThread_complete(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (((string)e.Result) != "error")
+            if (e.Error != null)
+            {
+                msgbox("Couldn't write the file");
+                errorloger.LogError(Application.StartupPath, e.Error.Message);
+            }
+            else if (((string)e.Result) != "error")
             {
                 this.Text = WindowTitle + " - Saved";
                 msgbox("Saved at (" + e.Result + ")");
@@ -546,7 +552,7 @@ namespace Scraper_csharp
         {
             if (progressBar1.Value != progressBar1.Maximum)
             {
-                progressBar1.Value += e.ProgressPercentage;
+                progressBar1.Value = e.ProgressPercentage;
                 TaskbarManager.Instance.SetProgressValue(e.ProgressPercentage, 100);
             }
             this.Text = WindowTitle + " - storing";

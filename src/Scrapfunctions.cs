@@ -202,8 +202,8 @@ namespace Scraper_csharp
 
         /// <summary>
         /// Returns the text between the first FirstWord and the next SecondWord, then the text
-        /// after the second FirstWord. That remainder starts after the marker and does not include
-        /// it. When a marker is missing, the array has only one element.
+        /// from the second FirstWord on. That remainder starts with the marker, so SplitScrap finds
+        /// the next piece in it. When a marker is missing, both elements are empty.
         /// </summary>
         public static string[] GetBetween(string SourceCode, string FirstWord, string SecondWord)
         {//this ignores if there are more than 1 occurence of the second word
@@ -220,12 +220,12 @@ namespace Scraper_csharp
                         remaining += FirstWord + L1[j];
                     }
                     else {
-                        remaining += L1[j];
+                        remaining += FirstWord + L1[j];
                     }
                 }
                 return new string[] { found[0], remaining };
             }
-            return new string[] { "" };
+            return new string[] { "", "" };
 
         }
     }
@@ -240,10 +240,10 @@ namespace Scraper_csharp
             get { return message; }
         }
         /// <summary>
-        /// The cause is kept in a private field and not passed to the base constructor, so
-        /// InnerException stays null. Message returns the text given here or set through Message1.
+        /// The cause is passed to the base constructor, so it is the InnerException. Message
+        /// returns the text given here or set through Message1.
         /// </summary>
-        public XpathException(string message, Exception originalException)
+        public XpathException(string message, Exception originalException) : base(message, originalException)
         {
             this.message = message;
             this.originalException = originalException;

@@ -203,17 +203,17 @@ namespace Scraper_csharp
                                 GetBetweenOperation operation = ((GetBetweenOperation)c);
                                 int start = 0;
                                 // end is exclusive throughout. FIRST takes index 0 only, LAST
-                                // takes the final element, and RANGE runs from rangeStart up to
-                                // but not including rangeEnd. Cells outside the chosen span are
-                                // left untouched.
+                                // takes the final element, and neither takes any of an empty
+                                // array. RANGE runs from rangeStart up to but not including
+                                // rangeEnd. Cells outside the chosen span are left untouched.
                                 int end = outputs.Length;
                                 if (operation.extractionType == extractionType.FIRST)
                                 {
-                                    end = 1;
+                                    end = Math.Min(1, outputs.Length);
                                 }
                                 if (operation.extractionType == extractionType.LAST)
                                 {
-                                    start = outputs.Length - 1;
+                                    start = Math.Max(outputs.Length - 1, 0);
                                     end = outputs.Length;
                                 }
                                 if (operation.extractionType == extractionType.RANGE)
@@ -231,11 +231,11 @@ namespace Scraper_csharp
                                     int tempEnd = temp.Length;
                                     if (operation.outputSelectionType == outputSelectionType.FIRST)
                                     {
-                                        tempEnd = 1;
+                                        tempEnd = Math.Min(1, temp.Length);
                                     }
                                     if (operation.outputSelectionType == outputSelectionType.LAST)
                                     {
-                                        tempStart = temp.Length - 1;
+                                        tempStart = Math.Max(temp.Length - 1, 0);
                                         tempEnd = temp.Length;
                                     }
                                     if (operation.outputSelectionType == outputSelectionType.RANGE)
@@ -345,13 +345,17 @@ namespace Scraper_csharp
                 foreach (string key in query.AllKeys)
                     data.Add(key, query[key]);
 
+                // Headers go on this request alone, since the client is shared by every call and
+                // thread.
+                var request = new HttpRequestMessage(HttpMethod.Post, Url);
                 foreach (WebHeaders wh in Headers)
                 {
-                    client.DefaultRequestHeaders.Add(wh.Name1, wh.Value);
+                    request.Headers.Add(wh.Name1, wh.Value);
                 }
 
                 var query1 = new FormUrlEncodedContent(data);
-                HttpResponseMessage response = await client.PostAsync(Url, query1);
+                request.Content = query1;
+                HttpResponseMessage response = await client.SendAsync(request);
 
                 return await response.Content.ReadAsStringAsync();
 

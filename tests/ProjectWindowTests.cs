@@ -237,6 +237,24 @@ namespace Scraper_csharp.Tests
         }
 
         [Fact]
+        public void UrlColumnMissingFromAStaticRowIsReportedOnOpen()
+        {
+            string log = Application.StartupPath + "\\errorlog.txt";
+            File.Delete(log);
+            var project = new Project(new List<Script>(), new string[0]) { urlColumnInStaticData = 1 };
+            project.staticData = new List<List<string>> { new List<string> { "name", "url" }, new List<string> { "a", "u1" }, new List<string> { "b" } };
+            string path = TempFile("shortrow.sws");
+            File.WriteAllText(path, JsonConvert.SerializeObject(project));
+
+            var main = Main();
+            main.OpenProject(path);
+            PumpUntil(() => !main.isProjectWorkerBusy() && main.Enabled);
+
+            Assert.Equal("Couldn't load urls", Get<ToolStripStatusLabel>(main, "mainText1").Text);
+            Assert.Contains("out of range", File.ReadAllText(log));
+        }
+
+        [Fact]
         public void GridFailuresGoToTheErrorLog()
         {
             string log = Application.StartupPath + "\\errorlog.txt";

@@ -93,6 +93,34 @@ namespace Scraper_csharp.Tests
         }
 
         [Fact]
+        public void AUrlThatFailsLeavesTheNextUrlsRowSingle()
+        {
+            string[] pages = { TempFile("fail1.html"), TempFile("fail2.html") };
+            File.WriteAllText(pages[0], Page("One", "/x", "1", ""));
+            File.WriteAllText(pages[1], Page("Two", "/x", "2", ""));
+            // The first URL's row has a value with no key, so that URL fails before its columns.
+            var staticData = new List<List<string>> { new List<string> { "name" }, new List<string> { "a", "extra" }, new List<string> { "b" } };
+            var columns = new List<Script> { new Script("Title", "//h1", "", "trim_both", false, true) };
+            var project = new Project(columns, pages) { LocalScrap = true, staticData = staticData };
+
+            Assert.Equal(new[] { "Title", "Two" }, SaveCsv(Run(project, 1), "csvHelper"));
+        }
+
+        [Fact]
+        public void FirstOrLastPieceOfACellWithNoneLeavesTheCellEmpty()
+        {
+            string page = TempFile("nopiece.html");
+            File.WriteAllText(page, Page("T", "/x", "1", "3] ["));
+            var first = new Script("First", "//div[@id='p']", "", "execute_operations", false, true);
+            first.operations.Add(Between(outputSelectionType.FIRST));
+            var last = new Script("Last", "//div[@id='p']", "", "execute_operations", false, true);
+            last.operations.Add(Between(outputSelectionType.LAST));
+            var columns = new List<Script> { new Script("Title", "//h1", "", "trim_both", false, true), first, last };
+
+            Assert.Equal(new[] { "Title,First,Last", "T,," }, SaveCsv(Run(new Project(columns, new[] { page }) { LocalScrap = true }, 1), "csvHelper"));
+        }
+
+        [Fact]
         public void ConvertGetToPostSendsTheQueryAsAPostForm()
         {
             using (var server = new PageServer())
