@@ -215,13 +215,7 @@ namespace Scraper_csharp
                 string remaining = "";
                 for (int j = 2; j < L1.Count(); j++)
                 {
-                    if (j != 2)
-                    {
-                        remaining += FirstWord + L1[j];
-                    }
-                    else {
-                        remaining += FirstWord + L1[j];
-                    }
+                    remaining += FirstWord + L1[j];
                 }
                 return new string[] { found[0], remaining };
             }
