@@ -1000,19 +1000,19 @@ namespace Scraper_csharp
 
         /// <summary>
         /// Runs off the UI thread, so it builds a single string and touches no controls. With -1 it
-        /// joins Item2 with newlines. Otherwise it joins one column of Item3, starting at row 1, so
-        /// row 0 of the static data is never used as a URL.
+        /// joins Urls with newlines. Otherwise it joins one column of StaticData, starting at row
+        /// 1, so row 0 of the static data is never used as a URL.
         /// </summary>
         private void ProjectLoadWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker worker = (BackgroundWorker)sender;
             string text = "";
             ProjectLoadWorkerArgument Args = (ProjectLoadWorkerArgument) e.Argument;
-            int columnNumber = Args.Item1;
+            int columnNumber = Args.ColumnNumber;
             //no static data
             if (columnNumber == -1)
             {
-                string[] lines = Args.Item2;
+                string[] lines = Args.Urls;
                 for (int x = 0; x < Enumerable.Count(lines); x++)
                 {
                     if (x == 0)
@@ -1033,7 +1033,7 @@ namespace Scraper_csharp
             }
             else
             {
-                List<List<string>> urls = Args.Item3;
+                List<List<string>> urls = Args.StaticData;
                 // Starting at 1 skips row 0. The i == 1 branch below is what avoids a leading
                 // newline.
                 for(int i=1; i<Enumerable.Count(urls); i++)
@@ -1126,10 +1126,10 @@ namespace Scraper_csharp
         private void ExportScriptCsvWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             var args = (ExportScriptCsvWorkerArgument)e.Argument;
-            using (var writer = new StreamWriter(args.Item1.ToString(), false, Encoding.UTF8))
+            using (var writer = new StreamWriter(args.FileName, false, Encoding.UTF8))
             using (var csv = new CsvWriter(writer))
             {
-                csv.WriteRecords(args.Item2);
+                csv.WriteRecords(args.Scripts);
             }
         }
 
@@ -1283,40 +1283,39 @@ namespace Scraper_csharp
         }
 
         /// <summary>
-        /// Item1 is the URL column, or -1 for none. Item2 is the URL list, Item3 is the static-data
-        /// rows, and Item4 is the text box content.
+        /// ColumnNumber is the URL column, or -1 for none. UrlText is the text box content.
         /// </summary>
         private class ProjectLoadWorkerArgument
         {
             
-                public int Item1 { get; set; }
-                public string[] Item2 { get; set; }
-                public List<List<string>> Item3 { get; set; }
-            public string Item4 { get; set; }
+                public int ColumnNumber { get; set; }
+                public string[] Urls { get; set; }
+                public List<List<string>> StaticData { get; set; }
+            public string UrlText { get; set; }
 
 
-            public ProjectLoadWorkerArgument(int item1, string[] item2, List<List<string>> item3, string item4)
+            public ProjectLoadWorkerArgument(int columnNumber, string[] urls, List<List<string>> staticData, string urlText)
             {
-                Item1 = item1;
-                Item2 = item2;
-                Item3 = item3;
-                Item4 = item4;
+                ColumnNumber = columnNumber;
+                Urls = urls;
+                StaticData = staticData;
+                UrlText = urlText;
             }
         }
         /// <summary>
-        /// Item1 is the target CSV path and Item2 is the list of rows to write.
+        /// FileName is the target CSV path and Scripts is the list of rows to write.
         /// </summary>
         private class ExportScriptCsvWorkerArgument
         {
 
-            public string Item1 { get; set; }
-            public List<Script> Item2 { get; set; }
+            public string FileName { get; set; }
+            public List<Script> Scripts { get; set; }
 
 
-            public ExportScriptCsvWorkerArgument(string item1, List<Script> item2)
+            public ExportScriptCsvWorkerArgument(string fileName, List<Script> scripts)
             {
-                Item1 = item1;
-                Item2 = item2;
+                FileName = fileName;
+                Scripts = scripts;
             }
         }
     }
