@@ -243,7 +243,7 @@ namespace Scraper_csharp
             // with "*" appended while there are unsaved changes.
             this.Text = ApplicationTitle
                 + " - " + ProjectName +
-                " [Urls : " + Enumerable.Count(CurrentProject.Urls).ToString() +
+                " [Urls : " + CurrentProject.Urls.Length.ToString() +
                 "] [Threads : " + CurrentProject.getThreads() + "]" +
                 " [Columns : " + CurrentProject.Scripts.Count.ToString() + " ]";
 
@@ -262,7 +262,7 @@ namespace Scraper_csharp
             CheckScript();
             // The second condition rejects a list whose first entry is the prompt text rather than
             // a real URL.
-            if (Enumerable.Count(CurrentProject.Urls) == 0 || CurrentProject.Urls[0] == "Enter urls seprated by new line")
+            if (CurrentProject.Urls.Length == 0 || CurrentProject.Urls[0] == "Enter urls seprated by new line")
             {
                 throw (new Exception("The project has no urls!"));
             }
@@ -318,10 +318,10 @@ namespace Scraper_csharp
             {
                 CurrentProject.Urls = urlText.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
             }
-            List<string> urls = Enumerable.ToList(CurrentProject.Urls);
+            List<string> urls = CurrentProject.Urls.ToList();
             // After removing an entry the index steps back by one, so the element that slid into
             // slot i is checked too.
-            for (int i = 0; i < Enumerable.Count(urls); i++)
+            for (int i = 0; i < urls.Count; i++)
             {
                 if (!isValidUrl(urls[i]))
                 {
@@ -1013,7 +1013,7 @@ namespace Scraper_csharp
             if (columnNumber == -1)
             {
                 string[] lines = Args.Urls;
-                for (int x = 0; x < Enumerable.Count(lines); x++)
+                for (int x = 0; x < lines.Length; x++)
                 {
                     if (x == 0)
                     {
@@ -1027,7 +1027,7 @@ namespace Scraper_csharp
                     // x = 200 of 1000 lines gives (201/1000)*100 = 20.1, which is reported as 20.
                     if(x % 100 == 0)
                     {
-                        worker.ReportProgress((int)((float)((float)(x + 1) / (float)Enumerable.Count(lines)) * 100), "loading urls [" + (x + 1) + "/" + Enumerable.Count(lines) + "]");
+                        worker.ReportProgress((int)((float)(x + 1) / lines.Length * 100), "loading urls [" + (x + 1) + "/" + lines.Length + "]");
                     }
                 }
             }
@@ -1036,7 +1036,7 @@ namespace Scraper_csharp
                 List<List<string>> urls = Args.StaticData;
                 // Starting at 1 skips row 0. The i == 1 branch below is what avoids a leading
                 // newline.
-                for(int i=1; i<Enumerable.Count(urls); i++)
+                for(int i=1; i<urls.Count; i++)
                 {
                     if (i == 1)
                     {
@@ -1048,7 +1048,7 @@ namespace Scraper_csharp
                     }
                     if (i % 100 == 0)
                     {
-                        worker.ReportProgress((int)((float)((float)(i + 1) / (float)Enumerable.Count(urls)) * 100), "loading urls [" + (i + 1) + "/" + Enumerable.Count(urls) + "]");
+                        worker.ReportProgress((int)((float)(i + 1) / urls.Count * 100), "loading urls [" + (i + 1) + "/" + urls.Count + "]");
                     }
                 }
             }
