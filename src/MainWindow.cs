@@ -517,7 +517,7 @@ namespace Scraper_csharp
         {
             dataGridView1.DataSource = null;
             dataGridView1.Columns.Clear();
-            System.Windows.Forms.BindingSource b0 = new BindingSource();
+            BindingSource bindingSource = new BindingSource();
             for (int i = 0; i < CurrentProject.Scripts.Count; i++)
             {
                 if (CurrentProject.Scripts[i] == null)
@@ -526,9 +526,9 @@ namespace Scraper_csharp
                     i--;
                 }
             }
-            b0.DataSource = CurrentProject.Scripts;
-            dataGridView1.DataSource = b0;
-            bindUrls(CurrentProject.urlColumnInStaticData == -1 ? -1 : CurrentProject.urlColumnInStaticData); // CurrentProject.urlColumnInStaticData default value is -1
+            bindingSource.DataSource = CurrentProject.Scripts;
+            dataGridView1.DataSource = bindingSource;
+            bindUrls(CurrentProject.urlColumnInStaticData);
             
         }
         /// <summary>
@@ -612,11 +612,11 @@ namespace Scraper_csharp
         {
             dataGridView1.Columns.Clear();
             dataGridView1.DataSource = null;
-            System.Windows.Forms.BindingSource b0 = new BindingSource();
+            BindingSource bindingSource = new BindingSource();
             CurrentProject.Scripts = new List<Script>();
 
-            b0.DataSource = CurrentProject.Scripts;
-            dataGridView1.DataSource = b0;
+            bindingSource.DataSource = CurrentProject.Scripts;
+            dataGridView1.DataSource = bindingSource;
 
         }
         /// <summary>
@@ -625,10 +625,10 @@ namespace Scraper_csharp
         /// </summary>
         public void refreshBind()
         {
-            System.Windows.Forms.BindingSource b0 = new BindingSource();
-            b0.DataSource = CurrentProject.Scripts;
+            BindingSource bindingSource = new BindingSource();
+            bindingSource.DataSource = CurrentProject.Scripts;
             dataGridView1.DataSource = null;
-            dataGridView1.DataSource = b0;
+            dataGridView1.DataSource = bindingSource;
         }
         /// <summary>
         /// Checks the key in key.txt against the key server and exits if it is not valid
