@@ -75,19 +75,19 @@ namespace Scraper_csharp
         {
             try
             {
-                var temp = int.Parse(ThreadCombo.Text);
+                var threads = int.Parse(ThreadCombo.Text);
                 // Capping threads at the URL count lets each worker get at least one URL from the
                 // division.
-                if (temp > currentProject.Urls.Count())
+                if (threads > currentProject.Urls.Count())
                 {
                     if (MessageBox.Show("Number of threads cannot be more then total urls! do you want to set the threads to number of urls?", WindowTitle, MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        temp = currentProject.Urls.Count();
-                        start_scrap(temp);
+                        threads = currentProject.Urls.Count();
+                        start_scrap(threads);
                     }
                 }
                 else
-                    start_scrap(temp);
+                    start_scrap(threads);
             }
             catch (Exception err)
             {
@@ -246,10 +246,10 @@ namespace Scraper_csharp
                     // done of 100 gives 0.5 s per link and 80 × 0.5 = 40 s left.
                     float secondPerLink = (float)sw.Elapsed.TotalSeconds / (float)progressBar1.Value;
                     var seconds = NumberOfLinksRemaining * secondPerLink;
-                    var time2 = new TimeSpan();
+                    var estimatedTime = new TimeSpan();
                     // On the first report Value is 0, so the division gives infinity. The estimate
                     // then stays at zero.
-                    if (seconds != float.PositiveInfinity) time2 = TimeSpan.FromSeconds(seconds);
+                    if (seconds != float.PositiveInfinity) estimatedTime = TimeSpan.FromSeconds(seconds);
                     progressBar1.Value += 1;
                     TaskbarManager.Instance.SetProgressValue(progressBar1.Value, currentProject.Urls.Count());
                     LinksScrapedLbl.Text = "Links Scraped : " + progressBar1.Value.ToString();
@@ -263,9 +263,9 @@ namespace Scraper_csharp
                         t.Milliseconds / 10);
                     TimeLabel.Text = "Time Elapsed : " + time_taken;
                     string time_left = string.Format("{0:00}h:{1:00}m:{2:00}s",
-                         time2.Hours,
-                        time2.Minutes,
-                        time2.Seconds
+                         estimatedTime.Hours,
+                        estimatedTime.Minutes,
+                        estimatedTime.Seconds
                         );
                     EstTimeLeft.Text = "Estimated Time Left : " + time_left;
 
@@ -300,7 +300,7 @@ namespace Scraper_csharp
 
                     // Cancellation is checked only between URLs, so a download already in progress
                     // finishes first.
-                    if ((sender as BackgroundWorker).CancellationPending == true)
+                    if (worker.CancellationPending == true)
                         break;
                     string downloadedPage = "";
                     sw.Restart(); //stopwatch for downloading
@@ -391,7 +391,7 @@ namespace Scraper_csharp
                     resultObject = new List<ResultObject>();
                     errorList.Add(new ErrorObject(arg.Urls[urlno], arg.ThreadNumber, ex, "unknown"));
                 }
-                (sender as BackgroundWorker).ReportProgress(errorList.Count());
+                worker.ReportProgress(errorList.Count());
             }
             e.Result = new backgroundWorkerReturn(allResults, errorList, arg.ThreadNumber, arg.DV);
         }
@@ -770,7 +770,6 @@ namespace Scraper_csharp
             {
                 try
                 {
-                    var serializer = new JsonSerializer();
                     // Loading replaces the current results, so saving and viewing then use the
                     // loaded data.
                     allReturns = JsonConvert.DeserializeObject<Dictionary<int, backgroundWorkerReturn>>(System.IO.File.ReadAllText(s.FileName));
