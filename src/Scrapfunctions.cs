@@ -139,14 +139,14 @@ namespace Scraper_csharp
             {
                 return "";
             }
-            System.Text.RegularExpressions.Regex objalphaPattern = new System.Text.RegularExpressions.Regex(Regex);
+            System.Text.RegularExpressions.Regex pattern = new System.Text.RegularExpressions.Regex(Regex);
 
-            Match objAlphaMatch =
-                objalphaPattern.Match(data);
+            Match match =
+                pattern.Match(data);
 
-                if (objAlphaMatch.Success)
+                if (match.Success)
                 {
-                    return objAlphaMatch.Value;
+                    return match.Value;
                 }
                 else
                 {
@@ -182,9 +182,9 @@ namespace Scraper_csharp
             string remaining_source = found[1];
             while (remaining_source.Contains(FirstWord)&&remaining_source.Contains(SecondWord))
             {
-                string[] l = GetBetween(remaining_source, FirstWord, SecondWord);
-                found_elements.Add(l[0]);
-                remaining_source = l[1];
+                string[] next = GetBetween(remaining_source, FirstWord, SecondWord);
+                found_elements.Add(next[0]);
+                remaining_source = next[1];
             }
 
             string[] outputArray = new string[found_elements.Count];
@@ -210,12 +210,12 @@ namespace Scraper_csharp
 
             if (SourceCode.Contains(FirstWord)&& SourceCode.Contains(SecondWord))
             {
-                string[] L1 = SourceCode.Split(new string[] { FirstWord }, StringSplitOptions.None);//SplitScrap from "first"
-                string[] found = L1[1].Split(new string[] { SecondWord }, StringSplitOptions.None);
+                string[] pieces = SourceCode.Split(new string[] { FirstWord }, StringSplitOptions.None);//SplitScrap from "first"
+                string[] found = pieces[1].Split(new string[] { SecondWord }, StringSplitOptions.None);
                 string remaining = "";
-                for (int j = 2; j < L1.Count(); j++)
+                for (int j = 2; j < pieces.Count(); j++)
                 {
-                    remaining += FirstWord + L1[j];
+                    remaining += FirstWord + pieces[j];
                 }
                 return new string[] { found[0], remaining };
             }

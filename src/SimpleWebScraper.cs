@@ -159,21 +159,21 @@ namespace Scraper_csharp
                             // Tokens from the fourth on are rejoined with single spaces, so the
                             // pattern may contain spaces: "regex 0 1 id=(\d+) x" gives the pattern
                             // "id=(\d+) x".
-                            string[] commandsPlitted = script.Commands.Split(new string[] { " " }, StringSplitOptions.None);
+                            string[] commandParts = script.Commands.Split(new string[] { " " }, StringSplitOptions.None);
 
-                            if (commandsPlitted.Count() > 4)
+                            if (commandParts.Count() > 4)
                             {
                                 string temp = "";
-                                for (int i = 4; i < commandsPlitted.Count(); i++)
+                                for (int i = 4; i < commandParts.Count(); i++)
                                 {
-                                    temp += " " + commandsPlitted[i];
+                                    temp += " " + commandParts[i];
                                 }
-                                commandsPlitted[3] += temp;
+                                commandParts[3] += temp;
                             }
 
-                            Regex r = new Regex(commandsPlitted[3]);
-                            int index1 = int.Parse(commandsPlitted[1]);
-                            int index2 = int.Parse(commandsPlitted[2]);
+                            Regex r = new Regex(commandParts[3]);
+                            int matchIndex = int.Parse(commandParts[1]);
+                            int groupIndex = int.Parse(commandParts[2]);
                             for (int i = 0; i < outputs.Count(); i++)
                             {
                                 try
@@ -181,7 +181,7 @@ namespace Scraper_csharp
                                     // A cell whose match or group index does not exist keeps its
                                     // previous value and adds one error for that cell.
                                     MatchCollection matches = r.Matches(outputs[i]);
-                                    outputs[i] = matches[index1].Groups[index2].Value;
+                                    outputs[i] = matches[matchIndex].Groups[groupIndex].Value;
                                 }
                                 catch
                                 {
@@ -200,7 +200,7 @@ namespace Scraper_csharp
                         {
                             if (c.operationType == OperationType.GetBetweenOperation)
                             {
-                                GetBetweenOperation operation = ((GetBetweenOperation)c);
+                                GetBetweenOperation operation = (GetBetweenOperation)c;
                                 int start = 0;
                                 // end is exclusive throughout. FIRST takes index 0 only, LAST
                                 // takes the final element, and neither takes any of an empty
@@ -226,26 +226,26 @@ namespace Scraper_csharp
                                     // Each selected cell is replaced by its chosen fragments,
                                     // handed to toSingleRow with separationText. outputRangeEnd is
                                     // exclusive as well.
-                                    string[] temp = ScrapFunctions.getBetweenArray(outputs[i], operation.firstWord, operation.secondWord);
-                                    int tempStart = 0;
-                                    int tempEnd = temp.Length;
+                                    string[] fragments = ScrapFunctions.getBetweenArray(outputs[i], operation.firstWord, operation.secondWord);
+                                    int fragmentStart = 0;
+                                    int fragmentEnd = fragments.Length;
                                     if (operation.outputSelectionType == outputSelectionType.FIRST)
                                     {
-                                        tempEnd = Math.Min(1, temp.Length);
+                                        fragmentEnd = Math.Min(1, fragments.Length);
                                     }
                                     if (operation.outputSelectionType == outputSelectionType.LAST)
                                     {
-                                        tempStart = Math.Max(temp.Length - 1, 0);
-                                        tempEnd = temp.Length;
+                                        fragmentStart = Math.Max(fragments.Length - 1, 0);
+                                        fragmentEnd = fragments.Length;
                                     }
                                     if (operation.outputSelectionType == outputSelectionType.RANGE)
                                     {
-                                        tempStart = operation.outputRangeStart;
-                                        tempEnd = operation.outputRangeEnd;
+                                        fragmentStart = operation.outputRangeStart;
+                                        fragmentEnd = operation.outputRangeEnd;
                                     }
                                     List<string> selectedOutputs = new List<string>();
-                                    for (int j = tempStart; j < tempEnd; j++) {
-                                        selectedOutputs.Add(temp[j]);
+                                    for (int j = fragmentStart; j < fragmentEnd; j++) {
+                                        selectedOutputs.Add(fragments[j]);
                                     }
                                     
                                     outputs[i] = ScriptHelperFunctions.toSingleRow(selectedOutputs.ToArray(), operation.separationText);
@@ -353,8 +353,7 @@ namespace Scraper_csharp
                     request.Headers.Add(wh.Name1, wh.Value);
                 }
 
-                var query1 = new FormUrlEncodedContent(data);
-                request.Content = query1;
+                request.Content = new FormUrlEncodedContent(data);
                 HttpResponseMessage response = await client.SendAsync(request);
 
                 return await response.Content.ReadAsStringAsync();
