@@ -118,7 +118,6 @@ namespace CsvRemix
 
         public void SaveToFile(string location)
         {
-            ToString();
             System.IO.File.WriteAllText(location, ToString());
         }
 
