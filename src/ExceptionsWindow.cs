@@ -11,8 +11,8 @@ namespace Scraper_csharp
         /// These two flags record which view the list box shows, so a repeated menu click does not
         /// rebuild the same list. The window starts with every error shown.
         /// </summary>
-        bool show_url_errors_true = false;
-        bool show_all_true = true;
+        bool showing_url_errors = false;
+        bool showing_all = true;
         List<ErrorObject> ErrorList;
         public ExceptionsWindow()
         {
@@ -75,48 +75,48 @@ namespace Scraper_csharp
         {
             try
             {
-                SaveFileDialog sw = new SaveFileDialog();
-                sw.Filter = "Text File | *.txt";
-                sw.ShowDialog();
+                SaveFileDialog dialog = new SaveFileDialog();
+                dialog.Filter = "Text File | *.txt";
+                dialog.ShowDialog();
                 // The dialog result is ignored. A cancelled dialog leaves FileName empty, and this
                 // check then skips the write.
-                if (sw.FileName != null && sw.FileName != "")
+                if (dialog.FileName != null && dialog.FileName != "")
                 {
                     string[] s = new string[listBox1.Items.Count];
                     for (int i = 0; i < listBox1.Items.Count;i++)
                     {
                         s[i] = listBox1.Items[i].ToString();
                     }
-                    System.IO.File.WriteAllLines(sw.FileName, s);
+                    System.IO.File.WriteAllLines(dialog.FileName, s);
                     MessageBox.Show("Saved!");
                 }
-            } catch (Exception ba)
+            } catch (Exception ex)
             {
                 MessageBox.Show("Couldn't save the file");
                 // The user only sees a short notice. The exception message goes to errorlog.txt in
                 // the startup folder.
-                errorloger.LogError(Application.StartupPath, ba.Message);
+                errorloger.LogError(Application.StartupPath, ex.Message);
             }
         }
 
         private void showAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Both flags are updated so that a later "only URL errors" click rebuilds the list.
-            if( !show_all_true )
+            if( !showing_all )
             {
-                show_url_errors_true = false;
-                show_all_true = true;
+                showing_url_errors = false;
+                showing_all = true;
                 show_all();
             }
         }
 
         private void showOnlyUrlErrorsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (show_url_errors_true == false)
+            if (showing_url_errors == false)
             {
                 show_url_errors();
-                show_url_errors_true = true;
-                show_all_true = false;
+                showing_url_errors = true;
+                showing_all = false;
             }
         }
     }
