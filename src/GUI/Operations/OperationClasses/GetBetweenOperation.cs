@@ -40,11 +40,11 @@ namespace Scraper_csharp.GUI.Operations.OperationClasses
         /// Separate from setOperation, so which results to output can change without touching the
         /// markers or extraction range.
         /// </summary>
-        public void setOutputRange(outputSelectionType outputSelectionType, int s, int e)
+        public void setOutputRange(outputSelectionType outputSelectionType, int start, int end)
         {
             this.outputSelectionType = outputSelectionType;
-            this.outputRangeStart = s;
-            this.outputRangeEnd = e;
+            this.outputRangeStart = start;
+            this.outputRangeEnd = end;
         }
     }
 
